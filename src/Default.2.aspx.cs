@@ -17,31 +17,6 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 {
     #region " Init "
 
-    /// <summary>
-    /// Page setup runs only on the first request, but the ribbon is rebuilt on every request,
-    /// postbacks included.
-    /// </summary>
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        try
-        {
-            if (!Page.IsPostBack)
-            {
-                LoadRecord();
-                hdn_OpenTab.Value = "#Tabs1-tab1";
-                MainPage.InitializePage("Admin", "Admin_Group1");
-            }
-
-            MainPage.InitializeRibbon("Admin", "Admin_Group1", RadToolBar1);
-        }
-        catch (Exception ex)
-        {
-            var mainPage = MainPage;
-            mainPage.ShowMessage("There was an error loading the page.<br />Error Message: " + ex.Message);
-            mainPage.ShowMessageError = true;
-        }
-    }
-
     #region " Data Load and Save "
 
     /// <summary>
@@ -228,7 +203,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             lblBrandingCSSFile.Visible = false;
         }
 
-        SysDetailsId.Text = MainPage.SystemDetailsRow["SysDetailsId"].ToString();
+        SysDetailsId.Value = MainPage.SystemDetailsRow["SysDetailsId"].ToString();
 
         PublishTo.Text = ClassFunctionsAndValidations.ToString(DR["PublishTo"]);
 

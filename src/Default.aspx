@@ -1,4 +1,6 @@
-<!-- Head placeholder -->
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Default.aspx.cs" Inherits="ASP.admin_systemsettings_default_aspx" %>
+<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
+<%-- Head placeholder --%>
 <asp:Content ID="Content4" ContentPlaceHolderID="head" runat="Server">
 </asp:Content>
  
@@ -7,22 +9,24 @@
     <!-- Panels -->
     <div style="width: 1200px; height: 815px; overflow: auto;">
 
-    <telerik:RadAjaxPanel ID="MainPanel" Width="100%" Height="100%" runat="server" CssClass="mainPanel">
+    <telerik:RadAjaxPanel ID="PageContentHolder" Width="100%" Height="100%" runat="server" CssClass="mainPanel">
+
+             <telerik:RadToolBar ID="RadToolBar1" runat="server" />
 
              <asp:Image ID="Image2" runat="server" ImageUrl="~/Ticon/imageError.jpg" visible="false"/>
 
 
-            <telerik:RadTabStrip ID="RadTabStrip1" SelectedIndex="0" MultiPageID="RadMultiPage1" ClientIDMode="AutoID" runat="server">
+            <telerik:RadTabStrip ID="SettingsMenu" SelectedIndex="0" MultiPageID="SettingsMultiPage" ClientIDMode="AutoID" runat="server">
                <Tabs>
-                    <telerik:RadTab Text="Preferences" runat="server"></telerik:RadTab>
-                    <telerik:RadTab Text="Login Options" runat="server"></telerik:RadTab>
-                    <telerik:RadTab Text="Password Options" runat="server"></telerik:RadTab>
-                    <telerik:RadTab Text="Brand Package" runat="server"></telerik:RadTab>
-                    <telerik:RadTab Text="Risks & UC&amp;SF Portrait" Visible="False" runat="server"></telerik:RadTab>
+                    <telerik:RadTab Text="Preferences" Value="settings_Preferences" runat="server"></telerik:RadTab>
+                    <telerik:RadTab Text="Login Options" Value="settings_LoginOptions" runat="server"></telerik:RadTab>
+                    <telerik:RadTab Text="Password Options" Value="settings_PasswordOptions" runat="server"></telerik:RadTab>
+                    <telerik:RadTab Text="Brand Package" Value="settings_BrandPackage" runat="server"></telerik:RadTab>
+                    <telerik:RadTab Text="Risks & UC&amp;SF Portrait" Value="settings_Portrait" Visible="False" runat="server"></telerik:RadTab>
                </Tabs>
            </telerik:RadTabStrip>
 
-           <telerik:RadMultiPage ID="RadMultiPage1" SelectedIndex="0" runat="server">
+           <telerik:RadMultiPage ID="SettingsMultiPage" SelectedIndex="0" runat="server">
                 <telerik:RadPageView ID="RadPageView1" runat="server">
 
                    <asp:Panel ID="Panel1" runat="server" Width="100%" Height="100%">
@@ -54,6 +58,7 @@
                                            <td align="left" class="style2">
                                                <asp:HiddenField ID="BackgroundChanged" runat="server" />
                                                <asp:HiddenField ID="SysDetailsId" runat="server" />
+                                               <asp:HiddenField ID="hdn_OpenTab" runat="server" />
                                            </td>
                               </tr>
                                 <tr>
@@ -232,6 +237,43 @@
                                         </telerik:RadColorPicker>
                                         </td>
                                 </tr>
+                                <tr>
+                                    <td align="left" class="style3">
+                                        &nbsp;Fiscal Information</td>
+                                    <td align="left" class="style6">
+                                    </td>
+                                    <td align="left" class="style2">
+                                        <telerik:RadComboBox ID="RadComboFiscals" runat="server">
+                                        <Items>
+                                            <telerik:RadComboBoxItem runat="server" Text="Hide" Value="Hide" />
+                                            <telerik:RadComboBoxItem runat="server" Text="Show" Value="Show" />
+                                        </Items>
+                                        </telerik:RadComboBox>
+                                    </td>
+                                    <td align="left" class="style3">
+                                        Archive Date</td>
+                                    <td align="left" class="style6">
+                                        <telerik:RadDateInput ID="RadDateInput1" runat="server" Width="150px" />
+                                    </td>
+                                    <td align="left" class="style2">
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td align="left" class="style3">
+                                        &nbsp;Publish To</td>
+                                    <td align="left" class="style6">
+                                    </td>
+                                    <td align="left" class="style2">
+                                        <asp:Label ID="PublishTo" runat="server"></asp:Label>
+                                    </td>
+                                    <td align="left" class="style3">
+                                        <asp:Label ID="lblVersion" runat="server"></asp:Label>
+                                    </td>
+                                    <td align="left" class="style6">
+                                    </td>
+                                    <td align="left" class="style2">
+                                    </td>
+                                </tr>
                             </table>
                    </asp:Panel>
                         </telerik:RadPageView>
@@ -287,9 +329,27 @@
                           <td align="left" class="style53">
                                         &nbsp;</td>
                           <td align="left" class="style56">
-
-                                        &nbsp;</td>
+                              <asp:CheckBox ID="SuppressRptNotificationsToApprover" runat="server" 
+                                  Text="Suppress Report Notifications to Approvers" />
+                          </td>
                    
+                        </tr>
+                          <tr>
+                          <td align="left" class="style51">
+                              <asp:Label ID="PrivilegedSessionExpiresLabel" runat="server" 
+                                  Text="Privileged Session Expires (minutes)"></asp:Label>
+                          </td>
+                          <td align="left" class="style52">
+                              <asp:TextBox ID="PrivilegedSessionExpires" runat="server" Width="100px"></asp:TextBox>
+                              <asp:Image ID="PrivilegedSessionExpiresInfoImage" runat="server" ImageUrl="~/images/comment.png" 
+                                  ToolTip="Minutes after which a privileged session ends and must be started again." />
+                          </td>
+                          <td align="left" class="style55">
+                          </td>
+                          <td align="left" class="style53">
+                          </td>
+                          <td align="left" class="style56">
+                          </td>
                         </tr>
                       </table>
                     </asp:Panel>
@@ -393,6 +453,8 @@
                           <td align="left" class="style54">
                                         <asp:CheckBox ID="TrimFilesCheckBox" runat="server" 
                                             Text="Trim Old Files" />
+                                        <asp:LinkButton ID="TrimAllFilesButton" runat="server" CausesValidation="False" 
+                                            OnClick="TrimAllFilesButton_Click">Trim All Files</asp:LinkButton>
                                     </td>
                           <td align="left" class="style6">
                           </td>
@@ -541,6 +603,7 @@
                           <td style="width: 68px" align="left">
                           </td>
                           <td align="left">
+                                           <asp:Label ID="NumberBrandingImagesLabel" runat="server" Text="Number of Branding Images"></asp:Label><br /> 
                                            Retrieve(rand (number_of_clicks)) from...<br /> 
                                            <telerik:RadTextBox ID="NumberBrandingImages" Width="1000px"  runat="server" 
                                                 EmptyMessage="File Path..." />
@@ -640,6 +703,7 @@
                                       
                                         &nbsp;</td>
                           <td align="left">
+                               <asp:Label ID="StyleSheetLabel" runat="server" Text="Stylesheet File"></asp:Label>
                                <telerik:RadTextBox ID="BrandingCSSFile" Width="1000px"  runat="server"></telerik:RadTextBox>
                                         <asp:Label ID="lblBrandingCSSFile" runat="server" Visible="False"></asp:Label>
                             
@@ -679,29 +743,21 @@
                ControlToValidate="txtPasswordlife" 
                ErrorMessage="Password Life is required" SetFocusOnError="False" 
                ValidationGroup="Required">*</asp:RequiredFieldValidator>
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator11" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator12" runat="server" />
            <asp:RequiredFieldValidator runat="server" ID="RequiredFieldValidator20" 
                ControlToValidate="TextboxPrimaryColor" 
                ErrorMessage="Secondary Background is required" SetFocusOnError="False" 
                ValidationGroup="Required">*</asp:RequiredFieldValidator>
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator13" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator14" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator15" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator16" runat="server" />
            <asp:RequiredFieldValidator runat="server" ID="RequiredFieldValidator17" 
                ControlToValidate="NewLoginAlertURL" ErrorMessage="Redirect is required" 
                SetFocusOnError="False" ValidationGroup="Required">*</asp:RequiredFieldValidator>
            <asp:RequiredFieldValidator runat="server" ID="RequiredFieldValidator18" 
                ControlToValidate="ThirdBackgroundColor" ErrorMessage="Primary Background is required" 
                SetFocusOnError="False" ValidationGroup="Required">*</asp:RequiredFieldValidator>
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator19" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator1" ControlToValidate="ThirdBackgroundColor" 
                ErrorMessage="Primary Background is invalid" SetFocusOnError="False" 
                ValidationGroup="Required" 
                ValidationExpression="#([a-fA-F0-9]){3}(([a-fA-F0-9]){3})?\b">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator2" runat="server" />
            <asp:RegularExpressionValidator runat="server" ID="RegularExpressionValidator3" 
                ControlToValidate="PrimaryNavColor" 
                ErrorMessage="Primary Navigation is invalid" SetFocusOnError="False" 
@@ -726,13 +782,11 @@
                ErrorMessage="Please Enter Number Between 0 To 10." SetFocusOnError="False" 
                ToolTip="Please Enter Number Between 0 To 10." ValidationGroup="Required" 
                ValidationExpression="(^([0-9]|10)$)">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator8" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator9" ControlToValidate="TextboxHyperlinkColor" 
                ErrorMessage="Hyperlink is invalid" SetFocusOnError="False" 
                ValidationGroup="Required" 
                ValidationExpression="#([a-fA-F0-9]){3}(([a-fA-F0-9]){3})?\b">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator10" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator18" ControlToValidate="TextboxPrimaryColor" 
                ErrorMessage="Primary is invalid" SetFocusOnError="False" 
@@ -743,33 +797,16 @@
                ErrorMessage="Please Enter Number Between 0 To 999." SetFocusOnError="False" 
                ToolTip="Please Enter Number Between 0 To 999." ValidationGroup="Required" 
                ValidationExpression="(^([0-9]|([0-9][0-9])|([0-9][0-9][0-9]))$)">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator12" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator13" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator14" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator15" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator16" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator17" ControlToValidate="NewLoginAlertURL" 
                ErrorMessage="Please enter valid URL" SetFocusOnError="False" 
                ValidationGroup="Required" 
                ValidationExpression="(?':|;)?(?:(ht|f)tp(s?)\:\/\/|~/|/)?([\w]+...../..............(.........)*?))+">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator19" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator20" ControlToValidate="TextboxPrimaryColor" 
                ErrorMessage="Secondary Background is invalid" SetFocusOnError="False" 
                ValidationGroup="Required" 
                ValidationExpression="#([a-fA-F0-9]){3}(([a-fA-F0-9]){3})?\b">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator21" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator22" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator23" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator24" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator25" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator26" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator27" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator28" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator29" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator30" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator31" runat="server" />
            <asp:RegularExpressionValidator runat="server" ID="RegularExpressionValidator37" 
                ControlToValidate="txtLoginattempts" 
                ErrorMessage="Please Enter Number between 3 to 10." SetFocusOnError="False" 
@@ -780,9 +817,6 @@
                ErrorMessage="Please enter number between 5 to 20" SetFocusOnError="False" 
                ToolTip="Please enter number between 5 to 20" 
                ValidationExpression="^([5-9]|1[0-9]|20)$">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator49" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator50" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator51" runat="server" />
            <asp:RequiredFieldValidator runat="server" ID="RequiredFieldValidator4" 
                ControlToValidate="txtPasswordMinLength" 
                ErrorMessage="Password Length is Required" SetFocusOnError="False" 
@@ -791,45 +825,21 @@
                ControlToValidate="txtreusedpwds" 
                ErrorMessage="Password Reuse Limit is Required" SetFocusOnError="False" 
                ToolTip="Password Reuse Limit is Required" ValidationGroup="Required">*</asp:RequiredFieldValidator>
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator21" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator22" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator23" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator24" runat="server" />
            <asp:RegularExpressionValidator runat="server" 
                ID="RegularExpressionValidator32" ControlToValidate="txtPasswordMinLength" 
                ErrorMessage="&amp;nbsp;Please Enter Number Between 8 To 20." 
                SetFocusOnError="False" 
                ToolTip="&amp;nbsp;Please Enter Number Between 8 To 20." 
                ValidationGroup="Required" ValidationExpression="(^([8-9]|[1][0-9]|[2][0])$)">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator33" runat="server" />
            <asp:RegularExpressionValidator runat="server" ID="RegularExpressionValidator34" 
                ControlToValidate="TextNavColor" 
                ErrorMessage="Secondary Navigation is invalid" SetFocusOnError="False" 
                ValidationGroup="Required" 
                ValidationExpression="#([a-fA-F0-9]){3}(([a-fA-F0-9]){3})?\b">*</asp:RegularExpressionValidator>
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator35" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator36" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator39" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator40" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator41" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator42" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator43" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator44" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator45" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator46" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator47" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator48" runat="server" />
-           <asp:RegularExpressionValidator ID="RegularExpressionValidator52" runat="server" />
            <asp:RequiredFieldValidator runat="server" ID="RequiredFieldValidator2" 
                ControlToValidate="RadComboQPerPage" 
                ErrorMessage="Questions Per Page are required" SetFocusOnError="False" 
                ValidationGroup="Required">*</asp:RequiredFieldValidator>
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator25" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator26" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator27" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator28" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator29" runat="server" />
-           <asp:RequiredFieldValidator ID="RequiredFieldValidator30" runat="server" />
 
            <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
 
@@ -841,10 +851,27 @@
            <asp:TextBox ID="MobileLogoChanged" runat="server"></asp:TextBox>
            <asp:TextBox ID="HiddenBackgroundFileName" runat="server"></asp:TextBox>
            <asp:TextBox ID="BackgroundImageChanged" runat="server"></asp:TextBox>
+           <asp:Label ID="BrandingImageIndexLabel" runat="server" Text="Branding Image Index"></asp:Label>
            <asp:TextBox ID="BrandingImageIndex" runat="server"></asp:TextBox>
            <textarea id="HiddenUsageTrackingCode" runat="server"></textarea>
 
            <telerik:RadCodeBlock ID="RadCodeBlock2" runat="server">
+           <script type="text/javascript">
+               // Remembers the chosen tab, so that the next visit opens it.
+               document.addEventListener("click", function (e) {
+                   var tab = e.target.closest ? e.target.closest(".RadTabStrip a[data-value]") : null;
+                   if (tab)
+                       document.cookie = "System-Settings-Tab=Selected=" + tab.getAttribute("data-value") + "; path=/";
+               });
+
+               function DownloadSelfDestructInstructions() {
+                   window.open("downloads/SelfDestructInstallGuide.pdf");
+               }
+
+               function DownloadSelfDestructInstaller() {
+                   window.open("downloads/SelfDestructInstaller.zip");
+               }
+           </script>
            </telerik:RadCodeBlock>
 
     </telerik:RadAjaxPanel>
@@ -858,7 +885,7 @@
 
 </asp:Content>
 
-<!-- Content placeholders -->
+<%-- Content placeholders --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="MessageCallerContent" runat="Server">
 </asp:Content>
 <asp:Content ContentPlaceHolderID="MessageCallerHeader" runat="Server">

@@ -51,6 +51,26 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             PrivilegedSessionExpiresLabel.Visible = false;
             PrivilegedSessionExpiresInfoImage.Visible = false;
         }
+
+        // Page setup runs only on the first request, but the ribbon is rebuilt on every request,
+        // postbacks included.
+        try
+        {
+            if (!Page.IsPostBack)
+            {
+                LoadRecord();
+                hdn_OpenTab.Value = "#Tabs1-tab1";
+                MainPage.InitializePage("Admin", "Admin_Group1");
+            }
+
+            MainPage.InitializeRibbon("Admin", "Admin_Group1", RadToolBar1);
+        }
+        catch (Exception ex)
+        {
+            var mainPage = MainPage;
+            mainPage.ShowMessage("There was an error loading the page.<br />Error Message: " + ex.Message);
+            mainPage.ShowMessageError = true;
+        }
     }
 
     /// <summary>

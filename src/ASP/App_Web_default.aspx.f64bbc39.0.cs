@@ -386,31 +386,31 @@ namespace ASP {
             // pieces alternate with server controls, and several literals open or close elements
             // that a later literal completes. Inserting a control between the wrong pair can leave
             // a tag unclosed inside it.
-            @__parser.AddParsedSubObject(this.__BuildControl__control1175());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructManualButton());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1177());
-            @__parser.AddParsedSubObject(this.__BuildControlDownloadSelfDestructButton());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1179());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructForcePassphrase());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1183());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructSeePhassphrase());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1187());
-            @__parser.AddParsedSubObject(this.__BuildControlSendSelfDestructMessagesButton());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1188());
-            @__parser.AddParsedSubObject(this.__BuildControlLabel6());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1189());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructDefaultPassphrase());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1190());
-            @__parser.AddParsedSubObject(this.__BuildControlLabel7());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1191());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructURL());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1192());
-            @__parser.AddParsedSubObject(this.__BuildControlLabel8());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1193());
-            @__parser.AddParsedSubObject(this.__BuildControlSelfDestructEncryptionKey());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1194());
-            @__parser.AddParsedSubObject(this.__BuildControlGenerateNewSelfDestructKeyButton());
-            @__parser.AddParsedSubObject(this.__BuildControl__control1196());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructInstallText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructManualButton());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructButtonSpacerText());
+            @__parser.AddParsedSubObject(this.BuildDownloadSelfDestructButton());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructSettingsText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructForcePassphrase());
+            @__parser.AddParsedSubObject(this.BuildSeePassphraseText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructSeePhassphrase());
+            @__parser.AddParsedSubObject(this.BuildSendPermissionsText());
+            @__parser.AddParsedSubObject(this.BuildSendSelfDestructMessagesButton());
+            @__parser.AddParsedSubObject(this.BuildDefaultPassphraseRowText());
+            @__parser.AddParsedSubObject(this.BuildLabel6());
+            @__parser.AddParsedSubObject(this.BuildDefaultPassphraseCellText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructDefaultPassphrase());
+            @__parser.AddParsedSubObject(this.BuildSiteUrlRowText());
+            @__parser.AddParsedSubObject(this.BuildLabel7());
+            @__parser.AddParsedSubObject(this.BuildSiteUrlCellText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructURL());
+            @__parser.AddParsedSubObject(this.BuildEncryptionKeyRowText());
+            @__parser.AddParsedSubObject(this.BuildLabel8());
+            @__parser.AddParsedSubObject(this.BuildEncryptionKeyCellText());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructEncryptionKey());
+            @__parser.AddParsedSubObject(this.BuildEncryptionKeySpacerText());
+            @__parser.AddParsedSubObject(this.BuildGenerateNewSelfDestructKeyButton());
+            @__parser.AddParsedSubObject(this.BuildSelfDestructLogoText());
             // The style sheet chooser sits just before the gallery markup, so the preview appears
             // directly beneath it.
             @__parser.AddParsedSubObject(this.__BuildControlSelfDestructCSSFile());
