@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -18,6 +19,17 @@ namespace Telerik.Web.UI
             if (!string.IsNullOrEmpty(EmptyMessage))
                 writer.AddAttribute("placeholder", EmptyMessage);
             base.AddAttributesToRender(writer);
+        }
+
+        /// <summary>
+        /// A text area starts with a line break, which browsers drop. Rendered apart from the page's
+        /// indented writer, no indent follows that break to become part of the value.
+        /// </summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            var text = new StringWriter();
+            base.Render(new HtmlTextWriter(text));
+            writer.Write(text.ToString());
         }
     }
 
