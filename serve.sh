@@ -8,6 +8,7 @@ here=$(cd "$(dirname "$0")" && pwd)
 root=$(cd "$1" && pwd)
 http=$2 fastcgi=$3 sql=$4 database=$5
 run=$(mktemp -d)
+chmod 755 "$run"
 stop() { for child in $(pgrep -P "$1"); do stop "$child"; done; kill "$1" 2>/dev/null || true; }
 trap 'for child in $(pgrep -P $$); do stop "$child"; done; rm -rf "$run"' EXIT
 trap 'exit 0' INT TERM

@@ -420,7 +420,7 @@ namespace ASP
             foreach (EncodingInfo encoding in Encoding.GetEncodings().OrderBy(encoding => encoding.CodePage))
             {
                 RadComboBoxItem item = new RadComboBoxItem();
-                item.Text = encoding.DisplayName;
+                item.Text = encoding.CodePage + " " + encoding.Name;
                 item.Value = encoding.CodePage.ToString();
                 combo.Items.Add(item);
             }

@@ -84,7 +84,7 @@ public sealed class Page
     {
         var select = Regex.Match(Html, "<select[^>]*name=\"" + Regex.Escape(Name(id)) + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
         return Regex.Matches(select.Groups[1].Value, "<option([^>]*)>(.*?)</option>", RegexOptions.Singleline)
-            .Select(option => (Attributes(option.Groups[1].Value)["value"], WebUtility.HtmlDecode(option.Groups[2].Value))).ToList();
+            .Select(option => (Attributes(option.Groups[1].Value)["value"], WebUtility.HtmlDecode(option.Groups[2].Value).Trim())).ToList();
     }
 
     public Dictionary<string, string> FormFields()

@@ -66,7 +66,9 @@ public sealed class PageServer : IDisposable
     private HttpClient NewClient()
     {
         var handler = new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() };
-        return new HttpClient(handler) { BaseAddress = new Uri("http://127.0.0.1:" + httpPort), Timeout = TimeSpan.FromMinutes(3) };
+        var client = new HttpClient(handler) { BaseAddress = new Uri("http://127.0.0.1:" + httpPort), Timeout = TimeSpan.FromMinutes(3) };
+        client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
+        return client;
     }
 
     public void Execute(string sql)
