@@ -4,4 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build SystemSettings.csproj
 dotnet build stubs/SqlServer/SqlServer.csproj
-dotnet test tests/SystemSettings.Tests | tee /dev/stderr | sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\),.*/\2 passed, \1 failed/p'
+log=$(mktemp)
+trap 'rm -f "$log"' EXIT
+dotnet test tests/SystemSettings.Tests | tee "$log"
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\),.*/\2 passed, \1 failed/p' "$log"
