@@ -19,7 +19,7 @@ namespace SqlServer
         private const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
         private const ushort CurCmdSelect = 0xC1, CurCmdUpdate = 0xC5;
         // SQL_Latin1_General_CP1_CI_AS
-        private static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         private static readonly DateTime SqlEpoch = new DateTime(1900, 1, 1);
 
         private readonly TcpClient client;

@@ -191,7 +191,7 @@ namespace SqlServer
                 default:
                     w.Write((byte)0xE7);
                     w.Write((ushort)MaxLength);
-                    w.Write(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 });
+                    w.Write(TdsSession.Collation);
                     break;
             }
         }
