@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -145,7 +146,7 @@ namespace SqlServer
                 Send(w.ToArray());
                 return;
             }
-            Execute((string)parameters[0].Value, parameters.GetRange(Math.Min(2, parameters.Count), Math.Max(0, parameters.Count - 2)), true);
+            Execute((string)parameters[0].Value, parameters.Skip(2).ToList(), true);
         }
 
         private void Execute(string sql, List<KeyValuePair<string, object>> parameters, bool rpc)
