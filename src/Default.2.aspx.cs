@@ -354,8 +354,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         builder.DataAdapter = DA;
         DA.Fill(DS);
         var PKey = DS.Tables[0].PrimaryKey;
+        var CachedPKey = DT.DefaultView.Table.PrimaryKey;
 
-        // The key is removed from the cached table while its values are copied and is put back
+        // The cached table's own key is removed while its values are copied and is put back
         // after the update.
         DT.DefaultView.Table.PrimaryKey = null;
         // Only the first database row is written. Its id is taken from the current tenant's
@@ -365,7 +366,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         // order.
         DS.Tables[0].Rows[0].ItemArray = DT.DefaultView[0].Row.ItemArray;
         DA.Update(DS);
-        DT.DefaultView.Table.PrimaryKey = PKey;
+        DT.DefaultView.Table.PrimaryKey = CachedPKey;
         DS.Tables[0].PrimaryKey = PKey;
 
         // Marks the cached copy as unchanged, so later saves start from the values just written.

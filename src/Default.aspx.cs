@@ -31,10 +31,9 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             ApplicationSettings settings = DataHelper.GetApplicationSettings();
 
             int favTabIndex = 0;            
-            // Only a remembered value starting with "settings_" is honoured; anything else falls
-            // back to the first tab. A matching value that names no tab would leave FindTabByValue
-            // with nothing to index.
-            if (Request.Cookies["System-Settings-Tab"] != null && Request.Cookies["System-Settings-Tab"]["Selected"].StartsWith("settings_"))
+            // Only a remembered value starting with "settings_" that names an existing tab is
+            // honoured; anything else falls back to the first tab.
+            if (Request.Cookies["System-Settings-Tab"] != null && Request.Cookies["System-Settings-Tab"]["Selected"].StartsWith("settings_") && SettingsMenu.FindTabByValue(Request.Cookies["System-Settings-Tab"]["Selected"]) != null)
                 favTabIndex = SettingsMenu.FindTabByValue(Request.Cookies["System-Settings-Tab"]["Selected"]).Index;
 
             // Menu and multipage are given the same index so the highlighted tab and the visible

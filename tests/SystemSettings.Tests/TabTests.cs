@@ -44,6 +44,13 @@ public class TabTests : IClassFixture<TabTests.Server>
         page = other.Open();
         Assert.Equal("0", page.Value("SettingsMenu"));
         Assert.Equal("RadPageView1", PageViews(page).Shown);
+
+        // A remembered tab that no longer exists falls back to the first tab.
+        using var stale = server.NewBrowser();
+        stale.SetCookie("System-Settings-Tab=Selected=settings_Removed");
+        page = stale.Open();
+        Assert.Equal("0", page.Value("SettingsMenu"));
+        Assert.Equal("RadPageView1", PageViews(page).Shown);
         // The page's script records the chosen tab's value in that cookie.
         Assert.Contains("document.cookie = \"System-Settings-Tab=Selected=\" + tab.getAttribute(\"data-value\")", page.Html);
     }
