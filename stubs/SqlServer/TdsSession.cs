@@ -127,15 +127,15 @@ namespace SqlServer
         /// <summary>sp_executesql: the statement, its parameter declarations, then the parameters.</summary>
         private void ExecuteRpc(Reader reader)
         {
-            reader.Position = reader.Int32();
-            ushort nameLength = reader.UInt16();
-            string procedure = nameLength == 0xFFFF ? (reader.UInt16() == 10 ? "sp_executesql" : "") : reader.Unicode(nameLength);
-            reader.UInt16();
+            reader.Position = reader.ReadInt32();
+            ushort nameLength = reader.ReadUInt16();
+            string procedure = nameLength == 0xFFFF ? (reader.ReadUInt16() == 10 ? "sp_executesql" : "") : reader.Unicode(nameLength);
+            reader.ReadUInt16();
             var parameters = new List<KeyValuePair<string, object>>();
             while (reader.Position < reader.Length)
             {
-                string name = reader.Unicode(reader.Byte());
-                reader.Byte();
+                string name = reader.Unicode(reader.ReadByte());
+                reader.ReadByte();
                 parameters.Add(new KeyValuePair<string, object>(name, reader.TypedValue()));
             }
             if (!procedure.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || parameters.Count == 0)

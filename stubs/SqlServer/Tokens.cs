@@ -198,29 +198,26 @@ namespace SqlServer
 
         public void WriteValue(TokenWriter w, object value)
         {
+            if (value == null)
+            {
+                // Variable-length types mark NULL with an all-ones length, the others with length 0.
+                if (Kind == ColumnKind.VarBinary || Kind == ColumnKind.NVarChar)
+                    w.Write((ushort)0xFFFF);
+                else
+                    w.Write((byte)0);
+                return;
+            }
             switch (Kind)
             {
-                case ColumnKind.Int:
-                    if (value == null) { w.Write((byte)0); break; }
-                    w.Write((byte)4); w.Write(Convert.ToInt32(value)); break;
-                case ColumnKind.BigInt:
-                    if (value == null) { w.Write((byte)0); break; }
-                    w.Write((byte)8); w.Write(Convert.ToInt64(value)); break;
-                case ColumnKind.Bit:
-                    if (value == null) { w.Write((byte)0); break; }
-                    w.Write((byte)1); w.Write((byte)(Convert.ToInt64(value) != 0 ? 1 : 0)); break;
-                case ColumnKind.Float:
-                    if (value == null) { w.Write((byte)0); break; }
-                    w.Write((byte)8); w.Write(Convert.ToDouble(value)); break;
-                case ColumnKind.DateTime:
-                    if (value == null) { w.Write((byte)0); break; }
-                    w.Write((byte)8); TdsSession.WriteDateTime(w, Convert.ToDateTime(value)); break;
+                case ColumnKind.Int: w.Write((byte)4); w.Write(Convert.ToInt32(value)); break;
+                case ColumnKind.BigInt: w.Write((byte)8); w.Write(Convert.ToInt64(value)); break;
+                case ColumnKind.Bit: w.Write((byte)1); w.Write((byte)(Convert.ToInt64(value) != 0 ? 1 : 0)); break;
+                case ColumnKind.Float: w.Write((byte)8); w.Write(Convert.ToDouble(value)); break;
+                case ColumnKind.DateTime: w.Write((byte)8); TdsSession.WriteDateTime(w, Convert.ToDateTime(value)); break;
                 case ColumnKind.VarBinary:
-                    if (value == null) { w.Write((ushort)0xFFFF); break; }
                     byte[] bytes = (byte[])value;
                     w.Write((ushort)bytes.Length); w.Write(bytes); break;
                 default:
-                    if (value == null) { w.Write((ushort)0xFFFF); break; }
                     byte[] text = Encoding.Unicode.GetBytes(Convert.ToString(value));
                     w.Write((ushort)text.Length); w.Write(text); break;
             }
@@ -228,71 +225,59 @@ namespace SqlServer
     }
 
     /// <summary>Reads an RPC request: little-endian numbers, UCS-2 names and typed parameter values.</summary>
-    public class Reader
+    public class Reader : BinaryReader
     {
-        private readonly byte[] data;
-        public int Position;
-
-        public Reader(byte[] data)
+        public Reader(byte[] data) : base(new MemoryStream(data))
         {
-            this.data = data;
         }
 
-        public int Length
+        public long Position
         {
-            get { return data.Length; }
+            get { return BaseStream.Position; }
+            set { BaseStream.Position = value; }
         }
 
-        public byte Byte() { return data[Position++]; }
-
-        public ushort UInt16() { Position += 2; return BitConverter.ToUInt16(data, Position - 2); }
-
-        public int Int32() { Position += 4; return BitConverter.ToInt32(data, Position - 4); }
-
-        public byte[] Bytes(int count)
+        public long Length
         {
-            var bytes = new byte[count];
-            Array.Copy(data, Position, bytes, 0, count);
-            Position += count;
-            return bytes;
+            get { return BaseStream.Length; }
         }
 
         public string Unicode(int characters)
         {
-            return Encoding.Unicode.GetString(Bytes(characters * 2));
+            return Encoding.Unicode.GetString(ReadBytes(characters * 2));
         }
 
         /// <summary>A parameter's TYPE_INFO, then its value; null for a NULL.</summary>
         public object TypedValue()
         {
-            byte type = Byte();
+            byte type = ReadByte();
             switch (type)
             {
                 case 0x26: // INTN
-                    Byte();
-                    switch (Byte())
+                    ReadByte();
+                    switch (ReadByte())
                     {
                         case 0: return null;
-                        case 1: return (long)Byte();
-                        case 2: return (long)BitConverter.ToInt16(Bytes(2), 0);
-                        case 4: return (long)Int32();
-                        default: return BitConverter.ToInt64(Bytes(8), 0);
+                        case 1: return (long)ReadByte();
+                        case 2: return (long)ReadInt16();
+                        case 4: return (long)ReadInt32();
+                        default: return ReadInt64();
                     }
                 case 0x68: // BITN
-                    Byte();
-                    return Byte() == 0 ? null : (object)(Byte() != 0);
+                    ReadByte();
+                    return ReadByte() == 0 ? null : (object)(ReadByte() != 0);
                 case 0x6D: // FLTN
-                    Byte();
-                    byte floatLength = Byte();
+                    ReadByte();
+                    byte floatLength = ReadByte();
                     if (floatLength == 0)
                         return null;
-                    return floatLength == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
+                    return floatLength == 4 ? ReadSingle() : ReadDouble();
                 case 0x6F: // DATETIMN
-                    Byte();
-                    if (Byte() == 0)
+                    ReadByte();
+                    if (ReadByte() == 0)
                         return null;
-                    int days = Int32();
-                    return TdsSession.ReadDateTime(days, (uint)Int32());
+                    int days = ReadInt32();
+                    return TdsSession.ReadDateTime(days, (uint)ReadInt32());
                 case 0xE7: // NVARCHAR
                 case 0xEF: // NCHAR
                 case 0xA7: // VARCHAR
@@ -300,21 +285,21 @@ namespace SqlServer
                 case 0xA5: // VARBINARY
                 case 0xAD: // BINARY
                     bool binary = type == 0xA5 || type == 0xAD;
-                    ushort maxLength = UInt16();
+                    ushort maxLength = ReadUInt16();
                     if (!binary)
-                        Bytes(5);
+                        ReadBytes(5);
                     byte[] bytes = maxLength == 0xFFFF ? PartiallyLengthPrefixed() : ShortLengthPrefixed();
                     return bytes == null || binary ? (object)bytes : Decode(type, bytes);
                 case 0x63: // NTEXT
                 case 0x23: // TEXT
                 case 0x22: // IMAGE
-                    Int32();
+                    ReadInt32();
                     if (type != 0x22)
-                        Bytes(5);
-                    int length = Int32();
+                        ReadBytes(5);
+                    int length = ReadInt32();
                     if (length == -1)
                         return null;
-                    byte[] text = Bytes(length);
+                    byte[] text = ReadBytes(length);
                     return type == 0x22 ? (object)text : Decode(type, text);
                 default:
                     throw new NotSupportedException("TDS type 0x" + type.ToString("X2") + " is not supported.");
@@ -328,18 +313,18 @@ namespace SqlServer
 
         private byte[] ShortLengthPrefixed()
         {
-            ushort length = UInt16();
-            return length == 0xFFFF ? null : Bytes(length);
+            ushort length = ReadUInt16();
+            return length == 0xFFFF ? null : ReadBytes(length);
         }
 
         private byte[] PartiallyLengthPrefixed()
         {
-            ulong total = BitConverter.ToUInt64(Bytes(8), 0);
+            ulong total = ReadUInt64();
             if (total == ulong.MaxValue)
                 return null;
             var result = new MemoryStream();
-            for (int chunk = Int32(); chunk != 0; chunk = Int32())
-                result.Write(Bytes(chunk), 0, chunk);
+            for (int chunk = ReadInt32(); chunk != 0; chunk = ReadInt32())
+                result.Write(ReadBytes(chunk), 0, chunk);
             return result.ToArray();
         }
     }
