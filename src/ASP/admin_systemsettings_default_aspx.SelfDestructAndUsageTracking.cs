@@ -16,7 +16,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Blue";
             // The item Value is the style sheet file name that gets stored. The Text is only the
             // label the administrator sees. Renaming a file means changing the Value here, or
@@ -39,7 +39,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Cyan";
             @__ctrl1.Value = "cyan.css";
             __ctrl = @__ctrl1;
@@ -57,7 +57,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Dark Cyan";
             @__ctrl1.Value = "dark-cyan.css";
             __ctrl = @__ctrl1;
@@ -75,7 +75,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Dark Green";
             @__ctrl1.Value = "dark-green.css";
             __ctrl = @__ctrl1;
@@ -93,7 +93,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Deep Orange";
             @__ctrl1.Value = "deep-orange.css";
             __ctrl = @__ctrl1;
@@ -111,7 +111,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Gray";
             @__ctrl1.Value = "gray.css";
             __ctrl = @__ctrl1;
@@ -129,7 +129,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Orange";
             @__ctrl1.Value = "orange.css";
             __ctrl = @__ctrl1;
@@ -147,7 +147,7 @@ namespace ASP {
             global::Telerik.Web.UI.RadComboBoxItem __ctrl;
             global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadComboBoxItem();
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
+            @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.Text = "Pink";
             @__ctrl1.Value = "pink.css";
             __ctrl = @__ctrl1;
@@ -184,10 +184,10 @@ namespace ASP {
             // The field is assigned before any properties are set. Code in the page class
             // therefore reaches this same instance through SelfDestructCSSFile.
             this.SelfDestructCSSFile = @__ctrl1;
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl1)).ID = "SelfDestructCSSFile";
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@__ctrl1)).Skin = "Metro";
-            ((global::Telerik.Web.UI.RadDataBoundControl)(@__ctrl1)).Width = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "SelfDestructCSSFile";
+            @__ctrl1.Skin = "Metro";
+            @__ctrl1.Width = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
             // MaxHeight limits the open drop-down to 220 pixels. The eight items are then scrolled
             // rather than stretching the page.
             @__ctrl1.MaxHeight = new System.Web.UI.WebControls.Unit(220, System.Web.UI.WebControls.UnitType.Pixel);
@@ -281,14 +281,14 @@ namespace ASP {
             // The gallery instance is kept in RadImageGallery1 so the page class can change it,
             // for example its images or visibility, after it has been built.
             this.RadImageGallery1 = @__ctrl1;
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
-            ((global::Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl1)).RenderMode = global::Telerik.Web.UI.RenderMode.Lightweight;
-            ((System.Web.UI.Control)(@__ctrl1)).ID = "RadImageGallery1";
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.RenderMode = global::Telerik.Web.UI.RenderMode.Lightweight;
+            @__ctrl1.ID = "RadImageGallery1";
             // LightBox mode opens a clicked image in an overlay instead of in a fixed display area
             // inside the 870-pixel-wide gallery.
             @__ctrl1.DisplayAreaMode = global::Telerik.Web.UI.ImageGalleryDisplayAreaMode.LightBox;
-            ((global::Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl1)).Width = new System.Web.UI.WebControls.Unit(870, System.Web.UI.WebControls.UnitType.Pixel);
-            ((global::Telerik.Web.UI.RadCompositeDataBoundControl)(@__ctrl1)).Visible = true;
+            @__ctrl1.Width = new System.Web.UI.WebControls.Unit(870, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl1.Visible = true;
             // The gallery reads its images from this site-relative folder, not from a bound data
             // source. The preview is only as current as the files placed in /images/selfdestruct.
             @__ctrl1.ImagesFolderPath = "/images/selfdestruct";
@@ -379,8 +379,8 @@ namespace ASP {
             global::Telerik.Web.UI.RadPageView @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadPageView();
             this.SelfDestructPageView = @__ctrl1;
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl1)).ID = "SelfDestructPageView";
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "SelfDestructPageView";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl1));
             // Children are appended in the exact order they appear on the page. Literal markup
             // pieces alternate with server controls, and several literals open or close elements
@@ -554,8 +554,8 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButtonList @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.RadioButtonList();
             this.TrackingCodePosition = @__ctrl1;
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl1)).ID = "TrackingCodePosition";
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "TrackingCodePosition";
             // The four placement options are laid out side by side instead of stacked.
             @__ctrl1.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control1216(@__ctrl1.Items);
@@ -672,8 +672,8 @@ namespace ASP {
             global::Telerik.Web.UI.RadPageView @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadPageView();
             this.UsageTrackingPage = @__ctrl1;
-            ((System.Web.UI.Control)(@__ctrl1)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl1)).ID = "UsageTrackingPage";
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "UsageTrackingPage";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl1));
             // Only whitespace literals surround the tracking div. The whole visible section lives
             // inside UsageTrackingDIV.
