@@ -62,7 +62,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         }
 
         // An empty value falls back to 15, the first item in the combo.
-        if ((ClassFunctionsAndValidations.ToString(DR["QuestionsPerPage"]).Length == 0))
+        if (ClassFunctionsAndValidations.ToString(DR["QuestionsPerPage"]).Length == 0)
         {
             RadComboQPerPage.SelectedValue = "15";
         }
@@ -71,7 +71,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             RadComboQPerPage.SelectedValue = DR["QuestionsPerPage"].ToString();
         }
         // An empty value falls back to "0", the item shown as "Yes".
-        if ((ClassFunctionsAndValidations.ToString(DR["AllowReports"]).Length == 0))
+        if (ClassFunctionsAndValidations.ToString(DR["AllowReports"]).Length == 0)
         {
             RadComboReports.SelectedValue = "0";
         }
@@ -138,22 +138,22 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         chkboxinactivelog.Checked = ClassFunctionsAndValidations.ToBoolean(DR["InactiveLock"]);
 
         TrimFilesCheckBox.Checked = ClassFunctionsAndValidations.ToBoolean(DR["TrimFiles"]);
-        string temp = ClassFunctionsAndValidations.ToString(DR["PasswordComplexRequirements"]);
+        string storedRequirements = ClassFunctionsAndValidations.ToString(DR["PasswordComplexRequirements"]);
 
         //load at run-time array for specific char for which password complex req applies
         char[] splitter = { ';' };
 
         // The stored value is five ';'-separated flags in this order: alpha, numeric,
         // alphanumeric, special, username. For example, "1;1;0;1;0". A non-empty value with fewer
-        // than five parts makes GetValue throw.
-        if (temp.Length > 0)
+        // than five parts makes reading the missing part throw.
+        if (storedRequirements.Length > 0)
         {
-            var Password_Complex = temp.Split(splitter);
-            chkalphareq.Checked = Convert.ToString(Password_Complex.GetValue(0)) == "1";
-            chknumeric.Checked = Convert.ToString(Password_Complex.GetValue(1)) == "1";
-            chkalphanumeric.Checked = Convert.ToString(Password_Complex.GetValue(2)) == "1";
-            chkspecialchar.Checked = Convert.ToString(Password_Complex.GetValue(3)) == "1";
-            chkcheckusername.Checked = Convert.ToString(Password_Complex.GetValue(4)) == "1";
+            var Password_Complex = storedRequirements.Split(splitter);
+            chkalphareq.Checked = Password_Complex[0] == "1";
+            chknumeric.Checked = Password_Complex[1] == "1";
+            chkalphanumeric.Checked = Password_Complex[2] == "1";
+            chkspecialchar.Checked = Password_Complex[3] == "1";
+            chkcheckusername.Checked = Password_Complex[4] == "1";
 
         }
         else
@@ -169,7 +169,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         lblVersion.Text = "<b>Version: </b>" + ClassFunctionsAndValidations.ToString(DR["Version"]);
 
 
-        lblBrandingCSSFile.Text = ClassFunctionsAndValidations.ToString(Convert.ToString(DR["StyleSheetFilename"]));
+        lblBrandingCSSFile.Text = ClassFunctionsAndValidations.ToString(DR["StyleSheetFilename"]);
 
         // When the appSetting is missing, the null value converts to false, so these branding
         // fields stay hidden.
@@ -185,8 +185,8 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
             BrandingImageIndexLabel.Visible = true;
             lblBrandingCSSFile.Visible = true;
 
-            BrandingImageIndex.Text = ClassFunctionsAndValidations.ToString(Convert.ToString(DR["BrandingImageIndex"]));
-            NumberBrandingImages.Text = ClassFunctionsAndValidations.ToString(Convert.ToString(DR["NumberBackgroundImages"]));
+            BrandingImageIndex.Text = ClassFunctionsAndValidations.ToString(DR["BrandingImageIndex"]);
+            NumberBrandingImages.Text = ClassFunctionsAndValidations.ToString(DR["NumberBackgroundImages"]);
 
             UsageTrackingCode.Text = Convert.ToString(DR["UsageTrackingCode"]);
         }
@@ -222,52 +222,52 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
 
         // Only element 0 is used. It accumulates the five-flag string that LoadRecord splits.
-        var arrofRec = new string[15];
+        var requirementFlags = new string[15];
 
-        arrofRec[0] = "";
+        requirementFlags[0] = "";
 
         if (chkalphareq.Checked)
         {
-            arrofRec[0] = Convert.ToString("1;");
+            requirementFlags[0] = "1;";
         }
         else
         {
-            arrofRec[0] = Convert.ToString("0;");
+            requirementFlags[0] = "0;";
         }
         if (chknumeric.Checked)
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("1;");
+            requirementFlags[0] = requirementFlags[0] + "1;";
         }
         else
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("0;");
+            requirementFlags[0] = requirementFlags[0] + "0;";
         }
         if (chkalphanumeric.Checked)
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("1;");
+            requirementFlags[0] = requirementFlags[0] + "1;";
         }
         else
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("0;");
+            requirementFlags[0] = requirementFlags[0] + "0;";
         }
 
         if (chkspecialchar.Checked)
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("1;");
+            requirementFlags[0] = requirementFlags[0] + "1;";
         }
         else
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("0;");
+            requirementFlags[0] = requirementFlags[0] + "0;";
         }
 
         if (chkcheckusername.Checked)
         {
             // The last flag has no trailing ';', so the string splits into exactly five parts.
-            arrofRec[0] = arrofRec[0] + Convert.ToString("1");
+            requirementFlags[0] = requirementFlags[0] + "1";
         }
         else
         {
-            arrofRec[0] = arrofRec[0] + Convert.ToString("0");
+            requirementFlags[0] = requirementFlags[0] + "0";
         }
 
 
@@ -324,13 +324,13 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         DR["TrimFiles"] = TrimFilesCheckBox.Checked;
 
 
-        DR["PasswordComplexRequirements"] = Convert.ToString(arrofRec[0]);
+        DR["PasswordComplexRequirements"] = requirementFlags[0];
 
 
         var now = DateTime.Now;
 
         //if null then load default as current date else load with the value selected
-        if ((RadDateInput1.SelectedDate == null))
+        if (RadDateInput1.SelectedDate == null)
         {
             DR["ArchiveOffset"] = (0 - (Math.Floor(now.Subtract((DateTime)System.Data.SqlTypes.SqlDateTime.MinValue).TotalDays) + 1));
         }
@@ -386,7 +386,7 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
     public void TrimAllFilesButton_Click(object sender, EventArgs e)
     {
-        AdminTrimFilesForTenant adminTrimFiles = new AdminTrimFilesForTenant();
+        new AdminTrimFilesForTenant();
         MainPage.ShowMessage("All files Trimmed");
     }
     #endregion " Data Load and Save "

@@ -66,9 +66,8 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            var mainPage = MainPage;
-            mainPage.ShowMessage("There was an error loading the page.<br />Error Message: " + ex.Message);
-            mainPage.ShowMessageError = true;
+            MainPage.ShowMessage("There was an error loading the page.<br />Error Message: " + ex.Message);
+            MainPage.ShowMessageError = true;
         }
     }
 
